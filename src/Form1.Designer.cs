@@ -1015,7 +1015,7 @@ namespace sablona {
                 DirectoryInfo di = new DirectoryInfo(sPath);
                 FileInfo[] fi = di.GetFiles();
                 foreach (FileInfo fName in fi) {
-                    if (fName.ToString().Trim().EndsWith(sExtension)) sList.Add(fName.ToString());
+                    if (fName.ToString().Trim().EndsWith(sExtension)) sList.Add(fName.Name);
                 }
             } catch (System.Exception ex) {
                 ExceptionFC("GetDirectoryFileToList \n ", ex);
