@@ -98,6 +98,7 @@ namespace sablona {
         private string ftpUserID;
         private string ftpPassword;
         private string _lang = "czech";
+        private string _sNazevSouboru = "";
 
         public Form1() {
             this.InitializeComponent();
@@ -242,12 +243,14 @@ namespace sablona {
             this.saveToolStripMenuItem.Name = "saveToolStripMenuItem";
             this.saveToolStripMenuItem.Size = new System.Drawing.Size(123, 22);
             this.saveToolStripMenuItem.Text = "Save";
+            this.saveToolStripMenuItem.Click += new System.EventHandler(this.saveToolStripMenuItem_Click);
             // 
             // saveAsToolStripMenuItem
             // 
             this.saveAsToolStripMenuItem.Name = "saveAsToolStripMenuItem";
             this.saveAsToolStripMenuItem.Size = new System.Drawing.Size(123, 22);
             this.saveAsToolStripMenuItem.Text = "Save as";
+            this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click);
             // 
             // settingsToolStripMenuItem
             // 
@@ -1468,7 +1471,36 @@ namespace sablona {
         }
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e) {
+            OpenFileDialog dlg = new OpenFileDialog();
+            dlg.Filter = "Rich Text Format (*.rtf)|*.rtf";
+            if (dlg.ShowDialog() != DialogResult.OK) return;
+            try {
+                this.richTextBox2.LoadFile(dlg.FileName);
+                this._sNazevSouboru = dlg.FileName;
+            } catch (System.Exception ex) {
+                ExceptionFC("openToolStripMenuItem_Click \n ", ex);
+            }
+        }
 
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e) {
+            if (this._sNazevSouboru.Length == 0) this.saveAsToolStripMenuItem_Click(sender, e);
+            else this.UlozSouborFC();
+        }
+
+        private void saveAsToolStripMenuItem_Click(object sender, EventArgs e) {
+            SaveFileDialog dlg = new SaveFileDialog();
+            dlg.Filter = "Rich Text Format (*.rtf)|*.rtf";
+            if (dlg.ShowDialog() != DialogResult.OK) return;
+            this._sNazevSouboru = dlg.FileName;
+            this.UlozSouborFC();
+        }
+
+        private void UlozSouborFC() {
+            try {
+                this.richTextBox2.SaveFile(this._sNazevSouboru);
+            } catch (System.Exception ex) {
+                ExceptionFC("UlozSouborFC \n ", ex);
+            }
         }
 
         private void autoCheckNewVersionToolStripMenuItem_Click(object sender, EventArgs e) {
