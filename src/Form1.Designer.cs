@@ -102,6 +102,9 @@ namespace sablona {
 
         public Form1() {
             this.InitializeComponent();
+            this.ftpServerIP = System.Configuration.ConfigurationManager.AppSettings["ftpServerIP"];
+            this.ftpUserID = System.Configuration.ConfigurationManager.AppSettings["ftpUserID"];
+            this.ftpPassword = System.Configuration.ConfigurationManager.AppSettings["ftpPassword"];
         }
 
         protected override void Dispose(bool disposing) {
