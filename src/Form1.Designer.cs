@@ -931,9 +931,9 @@ namespace sablona {
         }
 
         private void MujKeyDownHandler(object sender, KeyEventArgs e) {
-            if (e.KeyValue == 17) { _bZmacknutoCTRL = true; }
+            if (e.KeyCode == Keys.ControlKey) { _bZmacknutoCTRL = true; }
 
-            if (e.KeyValue == 16) {
+            if (e.KeyCode == Keys.ShiftKey) {
                 this._bZmacknutSHIFT = true;
                 if (this._bZmacknutoCTRL && this._bZmacknutSHIFT) {
                     int nPosition = this.richTextBox2.Text.IndexOf('_');
@@ -946,10 +946,10 @@ namespace sablona {
         }
 
         private void MujKeyUpHandler(object sender, KeyEventArgs e) {
-            if (e.KeyValue == 17) {
+            if (e.KeyCode == Keys.ControlKey) {
                 _bZmacknutoCTRL = false;
             }
-            if (e.KeyValue == 16) {
+            if (e.KeyCode == Keys.ShiftKey) {
                 _bZmacknutSHIFT = false;
             }
         }

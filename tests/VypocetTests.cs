@@ -68,12 +68,12 @@ namespace sablona {
             KeyEventHandler keyDown = (KeyEventHandler)Delegate.CreateDelegate(typeof(KeyEventHandler), this.frm, "MujKeyDownHandler");
             KeyEventHandler keyUp = (KeyEventHandler)Delegate.CreateDelegate(typeof(KeyEventHandler), this.frm, "MujKeyUpHandler");
 
-            keyDown(rtb, new KeyEventArgs(Keys.ShiftKey));
+            keyDown(rtb, new KeyEventArgs(Keys.ShiftKey | Keys.Shift));
             Assert.Equal(0, rtb.SelectionLength);
             keyUp(rtb, new KeyEventArgs(Keys.ShiftKey));
 
-            keyDown(rtb, new KeyEventArgs(Keys.ControlKey));
-            keyDown(rtb, new KeyEventArgs(Keys.ShiftKey));
+            keyDown(rtb, new KeyEventArgs(Keys.ControlKey | Keys.Control));
+            keyDown(rtb, new KeyEventArgs(Keys.ShiftKey | Keys.Shift | Keys.Control));
             Assert.Equal(4, rtb.SelectionStart);
             Assert.Equal(1, rtb.SelectionLength);
         }
