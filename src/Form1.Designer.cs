@@ -1188,7 +1188,13 @@ namespace sablona {
 
             string sLine = "";
 
-            FileStream fs = new FileStream(dictionaryPath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+            FileStream fs;
+            try {
+                fs = new FileStream(dictionaryPath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+            } catch (System.Exception ex) {
+                ExceptionFC("nastavNovyJazykMenu \n ", ex);
+                return;
+            }
             StreamReader reader = new StreamReader(fs, System.Text.Encoding.UTF8);
             while (reader.Peek() >= 0) {
                 sLine = reader.ReadLine().Trim();
@@ -1196,7 +1202,7 @@ namespace sablona {
                     if (sLine.StartsWith("msgid ")) {
                         int nStart = sLine.IndexOf('"');
                         int nEnd = sLine.IndexOf('"', nStart + 1);
-                        if (nStart != -1 && nEnd != -1 && nStart<nEnd) {
+                        if (nStart != -1 && nEnd != -1 && nStart<nEnd && reader.Peek() >= 0) {
                             sLine = sLine.Substring(nStart + 1, nEnd - (nStart + 1));
 
                             switch (sLine) {

@@ -34,5 +34,20 @@ namespace sablona {
             Assert.Equal("Help", Pomoc.PoleFC<ToolStripMenuItem>(frmZnovu, "helpToolStripMenuItem").Text);
             frmZnovu.Dispose();
         }
+
+        [Theory]
+        [InlineData("german.po", null, 1, "Elektřina - beta verze")]
+        [InlineData("posledni.po", "msgid \"FormText\"\nmsgstr \"Electricity\"\nmsgid \"fileToolStripMenuItem\"", 0, "Electricity")]
+        public void VadnyJazykVNastaveni_StartDokonciNacteniNastaveni(string sSoubor, string sObsah, int nChyb, string sTitulek) {
+            if (sObsah != null) File.WriteAllText(Path.Combine(Pomoc.sStartupPath, "lang", sSoubor), sObsah);
+            Directory.CreateDirectory(Path.Combine(Pomoc.sStartupPath, "set"));
+            File.WriteAllLines(Path.Combine(Pomoc.sStartupPath, "set", "settings.dat"), new[] { "[lang]", sSoubor, "[checkNewVersion]", "False" });
+            Form1 frm = Pomoc.NovyForm1FC();
+            Assert.Equal(nChyb, Pomoc.ZavriDialogyFC(() => frm.Show()).FindAll(dlg => dlg is FormException).Count);
+            Assert.Equal(sTitulek, frm.Text);
+            Assert.Equal("Soubor", Pomoc.PoleFC<ToolStripMenuItem>(frm, "fileToolStripMenuItem").Text);
+            Assert.False(Pomoc.PoleFC<ToolStripMenuItem>(frm, "autoCheckNewVersionToolStripMenuItem").Checked);
+            frm.Dispose();
+        }
     }
 }
