@@ -2,6 +2,7 @@ namespace sablona {
     using System;
     using System.Collections.Generic;
     using System.Drawing;
+    using System.Globalization;
     using System.IO;
     using System.Net;
     using System.Windows.Forms;
@@ -1573,17 +1574,17 @@ namespace sablona {
 
         private void buttonOK_Click(object sender, EventArgs e) {
             double dbRočníspotřebaMWh = 0;
-            if (validace(txbRocniSpotrebaMWhvNT)) dbRočníspotřebaMWh = double.Parse(this.txbRocniSpotrebaMWhvNT.Text); else return;
+            if (validace(txbRocniSpotrebaMWhvNT)) dbRočníspotřebaMWh = double.Parse(this.txbRocniSpotrebaMWhvNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaZaDistribuci1MWhVT = 0;
-            if (validace(txbCenaZaDistribuci1MWhNT)) dbCenaZaDistribuci1MWhVT = double.Parse(this.txbCenaZaDistribuci1MWhNT.Text); else return;
+            if (validace(txbCenaZaDistribuci1MWhNT)) dbCenaZaDistribuci1MWhVT = double.Parse(this.txbCenaZaDistribuci1MWhNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaSystemovychSluzeb_PlatbaVT = 0;
-            if (validace(txbCenaSystemovychSluzeb_PlatbaNT)) dbCenaSystemovychSluzeb_PlatbaVT = double.Parse(this.txbCenaSystemovychSluzeb_PlatbaNT.Text); else return;
+            if (validace(txbCenaSystemovychSluzeb_PlatbaNT)) dbCenaSystemovychSluzeb_PlatbaVT = double.Parse(this.txbCenaSystemovychSluzeb_PlatbaNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaNaPodporuVykupuElektriny = 0;
-            if (validace(txbCenaNaPodporuVykupuElektrinyNT)) dbCenaNaPodporuVykupuElektriny = double.Parse(this.txbCenaNaPodporuVykupuElektrinyNT.Text); else return;
+            if (validace(txbCenaNaPodporuVykupuElektrinyNT)) dbCenaNaPodporuVykupuElektriny = double.Parse(this.txbCenaNaPodporuVykupuElektrinyNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaZaCinnostZuctovaniOTE = 0;
-            if (validace(txbCenaZaCinnostZuctovaniOTE_NT)) dbCenaZaCinnostZuctovaniOTE = double.Parse(this.txbCenaZaCinnostZuctovaniOTE_NT.Text); else return;
+            if (validace(txbCenaZaCinnostZuctovaniOTE_NT)) dbCenaZaCinnostZuctovaniOTE = double.Parse(this.txbCenaZaCinnostZuctovaniOTE_NT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaZa1MWhVTsiloveElektriny = 0;
-            if (validace(txbCenaZa1MWhSiloveElektrinyNT)) dbCenaZa1MWhVTsiloveElektriny = double.Parse(this.txbCenaZa1MWhSiloveElektrinyNT.Text); else return;
+            if (validace(txbCenaZa1MWhSiloveElektrinyNT)) dbCenaZa1MWhVTsiloveElektriny = double.Parse(this.txbCenaZa1MWhSiloveElektrinyNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
 
             double dbTotal = dbRočníspotřebaMWh * (dbCenaZaDistribuci1MWhVT + dbCenaSystemovychSluzeb_PlatbaVT + dbCenaNaPodporuVykupuElektriny + dbCenaZaCinnostZuctovaniOTE + dbCenaZa1MWhVTsiloveElektriny);
 
@@ -1599,7 +1600,7 @@ namespace sablona {
 
         private bool validace(TextBox txb) {
             try {
-              double dbVal = double.Parse(txb.Text);
+              double dbVal = double.Parse(txb.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
               return true;
             } catch ( System.Exception ) {
                 MessageBox.Show("Neplatý fomát čísla. Musí být buď celé, nebo s desetinnou tečkou npř.\n25.1",txb.Name);
@@ -1609,9 +1610,9 @@ namespace sablona {
 
         private void btnStalePlatbyOK_Click(object sender, EventArgs e){
             double dbMesicniPlatbaZaPrikon = 0;
-            if (validace(txtMesicniPlatbaZaPrikon)) dbMesicniPlatbaZaPrikon = double.Parse(this.txtMesicniPlatbaZaPrikon.Text); else return;
+            if (validace(txtMesicniPlatbaZaPrikon)) dbMesicniPlatbaZaPrikon = double.Parse(this.txtMesicniPlatbaZaPrikon.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbPevnaMesicniPlatba = 0;
-            if (validace(txbPevnaMesicniPlatba)) dbPevnaMesicniPlatba = double.Parse(this.txbPevnaMesicniPlatba.Text); else return;
+            if (validace(txbPevnaMesicniPlatba)) dbPevnaMesicniPlatba = double.Parse(this.txbPevnaMesicniPlatba.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
 
             double dbTotal = 12 * (dbMesicniPlatbaZaPrikon + dbPevnaMesicniPlatba);
 
@@ -1627,17 +1628,17 @@ namespace sablona {
 
         private void btnPlatbaVeVT_Click(object sender, EventArgs e){
             double dbRočníspotřebaMWh = 0;
-            if (validace(txbRočníspotřebaMWhveVT)) dbRočníspotřebaMWh = double.Parse(this.txbRočníspotřebaMWhveVT.Text); else return;
+            if (validace(txbRočníspotřebaMWhveVT)) dbRočníspotřebaMWh = double.Parse(this.txbRočníspotřebaMWhveVT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaZaDistribuci1MWhVT = 0;
-            if (validace(txbCenaZaDistribuci1MWhVT)) dbCenaZaDistribuci1MWhVT = double.Parse(this.txbCenaZaDistribuci1MWhVT.Text); else return;
+            if (validace(txbCenaZaDistribuci1MWhVT)) dbCenaZaDistribuci1MWhVT = double.Parse(this.txbCenaZaDistribuci1MWhVT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaSystemovychSluzeb_PlatbaVT = 0;
-            if (validace(txbCenaSystemovychSluzeb_PlatbaVT)) dbCenaSystemovychSluzeb_PlatbaVT = double.Parse(this.txbCenaSystemovychSluzeb_PlatbaVT.Text); else return;
+            if (validace(txbCenaSystemovychSluzeb_PlatbaVT)) dbCenaSystemovychSluzeb_PlatbaVT = double.Parse(this.txbCenaSystemovychSluzeb_PlatbaVT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaNaPodporuVykupuElektriny = 0;
-            if (validace(txbCenaNaPodporuVykupuElektriny)) dbCenaNaPodporuVykupuElektriny = double.Parse(this.txbCenaNaPodporuVykupuElektriny.Text); else return;
+            if (validace(txbCenaNaPodporuVykupuElektriny)) dbCenaNaPodporuVykupuElektriny = double.Parse(this.txbCenaNaPodporuVykupuElektriny.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaZaCinnostZuctovaniOTE = 0;
-            if (validace(txbCenaZaCinnostZuctovaniOTE)) dbCenaZaCinnostZuctovaniOTE = double.Parse(this.txbCenaZaCinnostZuctovaniOTE.Text); else return;
+            if (validace(txbCenaZaCinnostZuctovaniOTE)) dbCenaZaCinnostZuctovaniOTE = double.Parse(this.txbCenaZaCinnostZuctovaniOTE.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaZa1MWhVTsiloveElektriny = 0;
-            if (validace(txbCenaZa1MWhVTsiloveElektriny)) dbCenaZa1MWhVTsiloveElektriny = double.Parse(this.txbCenaZa1MWhVTsiloveElektriny.Text); else return;
+            if (validace(txbCenaZa1MWhVTsiloveElektriny)) dbCenaZa1MWhVTsiloveElektriny = double.Parse(this.txbCenaZa1MWhVTsiloveElektriny.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
 
             double dbTotal = dbRočníspotřebaMWh * (dbCenaZaDistribuci1MWhVT + dbCenaSystemovychSluzeb_PlatbaVT + dbCenaNaPodporuVykupuElektriny + dbCenaZaCinnostZuctovaniOTE + dbCenaZa1MWhVTsiloveElektriny);
 

@@ -1,5 +1,7 @@
 namespace sablona {
     using System;
+    using System.Globalization;
+    using System.Threading;
     using System.Windows.Forms;
     using Xunit;
 
@@ -18,11 +20,22 @@ namespace sablona {
             return Pomoc.PoleFC<RichTextBox>(this.frm, "richTextBox2").Text;
         }
 
+        // Clicks as on a Czech system, whose decimal separator is a comma: the program asks for a dot all the same.
+        private void KlikniCeskyFC(string sHandler) {
+            CultureInfo puvodni = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("cs-CZ");
+            try {
+                Assert.Empty(Pomoc.ZavriDialogyFC(() => Pomoc.KlikniFC(this.frm, sHandler)));
+            } finally {
+                Thread.CurrentThread.CurrentCulture = puvodni;
+            }
+        }
+
         [Fact]
         public void StalePlatby_ZapiseDvanactinasobekMesicnichPlateb() {
             this.NastavFC("txtMesicniPlatbaZaPrikon", "100");
             this.NastavFC("txbPevnaMesicniPlatba", "25.5");
-            Pomoc.KlikniFC(this.frm, "btnStalePlatbyOK_Click");
+            this.KlikniCeskyFC("btnStalePlatbyOK_Click");
             Assert.StartsWith("Stálé platby\n", this.VysledkyFC());
             Assert.Contains("Výsledek: 1506\n", this.VysledkyFC());
         }
@@ -31,9 +44,9 @@ namespace sablona {
         [InlineData("btnPlatbaVeVT_Click", "platba za spotřebu elektřiny ve Vysokém Tarifu VT", "txbRočníspotřebaMWhveVT", "txbCenaZaDistribuci1MWhVT", "txbCenaSystemovychSluzeb_PlatbaVT", "txbCenaNaPodporuVykupuElektriny", "txbCenaZaCinnostZuctovaniOTE", "txbCenaZa1MWhVTsiloveElektriny")]
         [InlineData("buttonOK_Click", "Platba za spotřebu elektřiny v NT", "txbRocniSpotrebaMWhvNT", "txbCenaZaDistribuci1MWhNT", "txbCenaSystemovychSluzeb_PlatbaNT", "txbCenaNaPodporuVykupuElektrinyNT", "txbCenaZaCinnostZuctovaniOTE_NT", "txbCenaZa1MWhSiloveElektrinyNT")]
         public void Tarif_ZapiseRocniSpotrebuKratSouctuCen(string sHandler, string sNadpis, string sSpotreba, params string[] sCeny) {
-            this.NastavFC(sSpotreba, "2");
+            this.NastavFC(sSpotreba, "2.0");
             for (int i = 0; i < sCeny.Length; i++) this.NastavFC(sCeny[i], (i + 1).ToString());
-            Pomoc.KlikniFC(this.frm, sHandler);
+            this.KlikniCeskyFC(sHandler);
             Assert.StartsWith(sNadpis, this.VysledkyFC());
             Assert.Contains("Výsledek: 30\n", this.VysledkyFC());
         }
