@@ -1386,9 +1386,10 @@ namespace sablona {
         }
 
         private bool Download(string filePath, string fileName) {
+            FileStream outputStream = null;
             try {
 
-                FileStream outputStream = new FileStream(filePath, FileMode.Create);
+                outputStream = new FileStream(filePath, FileMode.Create);
 
                 FtpWebRequest ftpRequest;
                 ftpRequest = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ftpServerIP + "/" + fileName));
@@ -1415,6 +1416,7 @@ namespace sablona {
 
                 return true;
             } catch (System.Exception ex) {
+                if (outputStream != null) outputStream.Close();
                 MessageBox.Show(ex.Message);
                 return false;
             }
