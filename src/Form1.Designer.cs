@@ -1316,6 +1316,8 @@ namespace sablona {
                 System.IO.Stream responseStream = webResponse.GetResponseStream();
                 System.IO.StreamReader sr = new System.IO.StreamReader(responseStream);
                 string Result = sr.ReadToEnd();
+                sr.Close();
+                webResponse.Close();
                 int nStart = 0;
                 int nEnd = 0;
                 String sToken = "";
@@ -1359,7 +1361,7 @@ namespace sablona {
                 System.Net.WebRequest webRequest = System.Net.WebRequest.Create(siteUri);
                 webRequest.Timeout = 1000;
                 System.Net.WebResponse webResponse = webRequest.GetResponse();
-
+                webResponse.Close();
             } catch (System.Net.WebException){
             }
         }

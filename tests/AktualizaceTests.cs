@@ -17,8 +17,6 @@ namespace sablona {
         public AktualizaceTests() {
             Pomoc.PripravJazykyFC();
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:8765");
-            // The version check leaves its responses open, which a single start does not mind; here it runs once a case.
-            ServicePointManager.DefaultConnectionLimit = 100;
         }
 
         public void Dispose() {
