@@ -1305,9 +1305,6 @@ namespace sablona {
                 Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 string strName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
                 string sVersion = version.ToString();
-                sVersion = sVersion.Replace(".","");
-                int nVersionNo = System.Convert.ToInt32 ( sVersion );
-                int nVerWeb = 0;
                 
                 System.Uri siteUri = new System.Uri("http://calc-author.example/download/"+strName+".html");
                 System.Net.WebRequest webRequest = System.Net.WebRequest.Create(siteUri);
@@ -1333,12 +1330,12 @@ namespace sablona {
                      if (nStart != -1 && nEnd != -1) {
                         sToken = Result.Substring(nStart + sDetect.Length, nEnd - (nStart + sDetect.Length));
                         sToken = sToken.Trim();
-                        sToken = sToken.Replace(".", "");
-                        if (sToken.Length < 5) {
-                            nVerWeb = System.Convert.ToInt32(sToken);
+                        Version verWeb;
+                        if (Version.TryParse(sToken, out verWeb)) {
+                            sToken = sToken.Replace(".", "");
                             bDataOk = true;
 
-                            if (nVerWeb > nVersionNo) {
+                            if (verWeb > version) {
                                 var result = MessageBox.Show("This Version available:\n" + sToken + "\n\nUpdate Your version?", "Your version is: " + version.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                 if (result == DialogResult.Yes) System.Diagnostics.Process.Start("http://calc-author.example/download/" + strName + ".php");
                             } else {
