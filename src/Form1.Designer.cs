@@ -1304,7 +1304,6 @@ namespace sablona {
             try {    
                 Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 string strName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-                string sVersion = version.ToString();
                 
                 System.Uri siteUri = new System.Uri("http://calc-author.example/download/"+strName+".html");
                 System.Net.WebRequest webRequest = System.Net.WebRequest.Create(siteUri);
