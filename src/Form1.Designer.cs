@@ -973,7 +973,6 @@ namespace sablona {
             try {
                 Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 string strName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-                string sVersion = version.ToString();
 
                 String sToken = strName + " " + version.ToString() + " ";
                 System.Diagnostics.Process.Start("http://calc-author.example/kontakt.php?s=" + sToken);
@@ -985,7 +984,6 @@ namespace sablona {
         static private void ExceptionFC(string sHlavicka, System.Exception ex) {
             Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
             string strName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-            string sVersion = version.ToString();
             sHlavicka = strName + " " + version.ToString() + " " + sHlavicka + "-";
             string sStack = ex.ToString();
             string sFilePathAndLine = "";
@@ -1007,10 +1005,6 @@ namespace sablona {
             } else {
                 sForm = sHlavicka + ex.ToString();
             }
-
-            string sChyba_1 = "Message = " + ex.Message;
-            string sChyba_2 = "StackTrace = " + ex.StackTrace;
-            string sChyba_3 = "TargetSite = " + ex.TargetSite;
 
             FormException frmException = new FormException(sForm, strName + " " + version.ToString() + "-" + sMsg);
             frmException.ShowDialog();
@@ -1184,7 +1178,6 @@ namespace sablona {
                 i++;
             }
 
-            string configDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "NetSpell");
             string dictionaryPath = Path.Combine(Application.StartupPath, pathFileLang);
 
             string sLine = "";
@@ -1397,7 +1390,6 @@ namespace sablona {
                 FtpWebResponse response = (FtpWebResponse)ftpRequest.GetResponse();
                 Stream ftpStream = response.GetResponseStream();
 
-                long cl = response.ContentLength;
                 int bufferSize = 2048;
                 int readCount;
                 byte[] buffer = new byte[bufferSize];
@@ -1422,12 +1414,7 @@ namespace sablona {
 
         private void AutoUpdateFC() {
             try {
-                Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 string strName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-                string sVersion = version.ToString();
-                sVersion = sVersion.Replace(".", "");
-                int nVersionNo = System.Convert.ToInt32(sVersion);
-                int nVerWeb = 0;
 
                 String sSePath = Application.StartupPath + "\\setup_"+ strName + ".exe";
                 String sInstallPath = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
@@ -1600,7 +1587,7 @@ namespace sablona {
 
         private bool validace(TextBox txb) {
             try {
-              double dbVal = double.Parse(txb.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
+              double.Parse(txb.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
               return true;
             } catch ( System.Exception ) {
                 MessageBox.Show("Neplatý fomát čísla. Musí být buď celé, nebo s desetinnou tečkou npř.\n25.1",txb.Name);
