@@ -1530,7 +1530,7 @@ namespace sablona {
                     return;
                 }
 
-                FontStyle newFontStylef = (FontStyle)richText.SelectionFont.Style;
+                FontStyle newFontStylef = richText.SelectionFont.Style;
                 if (richText.SelectionFont.Bold == true) {
                 } else {
                     newFontStylef |= FontStyle.Bold;
@@ -1547,7 +1547,7 @@ namespace sablona {
                     return;
                 }
 
-                FontStyle newFontStyle = (FontStyle)richText.SelectionFont.Style;
+                FontStyle newFontStyle = richText.SelectionFont.Style;
 
                 if (richText.SelectionFont.Bold == true) {
                     newFontStyle &= ~FontStyle.Bold;
