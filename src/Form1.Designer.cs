@@ -1562,18 +1562,18 @@ namespace sablona {
         private void buttonOK_Click(object sender, EventArgs e) {
             double dbRočníspotřebaMWh = 0;
             if (validace(txbRocniSpotrebaMWhvNT)) dbRočníspotřebaMWh = double.Parse(this.txbRocniSpotrebaMWhvNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
-            double dbCenaZaDistribuci1MWhVT = 0;
-            if (validace(txbCenaZaDistribuci1MWhNT)) dbCenaZaDistribuci1MWhVT = double.Parse(this.txbCenaZaDistribuci1MWhNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
-            double dbCenaSystemovychSluzeb_PlatbaVT = 0;
-            if (validace(txbCenaSystemovychSluzeb_PlatbaNT)) dbCenaSystemovychSluzeb_PlatbaVT = double.Parse(this.txbCenaSystemovychSluzeb_PlatbaNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
+            double dbCenaZaDistribuci1MWhNT = 0;
+            if (validace(txbCenaZaDistribuci1MWhNT)) dbCenaZaDistribuci1MWhNT = double.Parse(this.txbCenaZaDistribuci1MWhNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
+            double dbCenaSystemovychSluzeb_PlatbaNT = 0;
+            if (validace(txbCenaSystemovychSluzeb_PlatbaNT)) dbCenaSystemovychSluzeb_PlatbaNT = double.Parse(this.txbCenaSystemovychSluzeb_PlatbaNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaNaPodporuVykupuElektriny = 0;
             if (validace(txbCenaNaPodporuVykupuElektrinyNT)) dbCenaNaPodporuVykupuElektriny = double.Parse(this.txbCenaNaPodporuVykupuElektrinyNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
             double dbCenaZaCinnostZuctovaniOTE = 0;
             if (validace(txbCenaZaCinnostZuctovaniOTE_NT)) dbCenaZaCinnostZuctovaniOTE = double.Parse(this.txbCenaZaCinnostZuctovaniOTE_NT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
-            double dbCenaZa1MWhVTsiloveElektriny = 0;
-            if (validace(txbCenaZa1MWhSiloveElektrinyNT)) dbCenaZa1MWhVTsiloveElektriny = double.Parse(this.txbCenaZa1MWhSiloveElektrinyNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
+            double dbCenaZa1MWhSiloveElektrinyNT = 0;
+            if (validace(txbCenaZa1MWhSiloveElektrinyNT)) dbCenaZa1MWhSiloveElektrinyNT = double.Parse(this.txbCenaZa1MWhSiloveElektrinyNT.Text, NumberStyles.Float, CultureInfo.InvariantCulture); else return;
 
-            double dbTotal = dbRočníspotřebaMWh * (dbCenaZaDistribuci1MWhVT + dbCenaSystemovychSluzeb_PlatbaVT + dbCenaNaPodporuVykupuElektriny + dbCenaZaCinnostZuctovaniOTE + dbCenaZa1MWhVTsiloveElektriny);
+            double dbTotal = dbRočníspotřebaMWh * (dbCenaZaDistribuci1MWhNT + dbCenaSystemovychSluzeb_PlatbaNT + dbCenaNaPodporuVykupuElektriny + dbCenaZaCinnostZuctovaniOTE + dbCenaZa1MWhSiloveElektrinyNT);
 
             NastavBold(this.richTextBox2);
             this.richTextBox2.SelectedText = "Platba za spotřebu elektřiny v NT \n";
