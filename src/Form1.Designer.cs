@@ -233,7 +233,7 @@ namespace sablona {
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(123, 22);
             this.exitToolStripMenuItem.Text = "Konec";
-            this.exitToolStripMenuItem.Click += new System.EventHandler(this.extitToolStripMenuItem_Click);
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // openToolStripMenuItem
             // 
@@ -927,7 +927,7 @@ namespace sablona {
 
         }
 
-        private void extitToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e) {
             this.Close();
         }
 
@@ -1035,7 +1035,7 @@ namespace sablona {
                 ReadFileToListFC(System.Windows.Forms.Application.StartupPath + "\\set\\settings.dat", ref _listSettings);
 
             int i = 0;
-            string bValue;
+            string sValue;
             foreach (string str in _listSettings) {
                 if (str.Trim().Equals("[lang]") && _listSettings.Count > i + 1) {
                     _sNazevSouboruJazykaInterface = _listSettings[i + 1];
@@ -1044,11 +1044,11 @@ namespace sablona {
                     if (_sNazevSouboruJazykaInterface.Length > 0) nastavNovyJazykMenu(_listSettings);
                 }
 
-                bValue = "";
+                sValue = "";
                 if (str.Trim().Equals("[checkNewVersion]") && _listSettings.Count > i + 1) {
-                    bValue = _listSettings[i + 1].ToLower();
-                    if (bValue.Length > 0) {
-                        if (bValue.Equals("true")) autoCheckNewVersionToolStripMenuItem.Checked = true;
+                    sValue = _listSettings[i + 1].ToLower();
+                    if (sValue.Length > 0) {
+                        if (sValue.Equals("true")) autoCheckNewVersionToolStripMenuItem.Checked = true;
                         else autoCheckNewVersionToolStripMenuItem.Checked = false;
                     }
                     if (autoCheckNewVersionToolStripMenuItem.Checked) isNewVersionOnWeb();
@@ -1087,12 +1087,12 @@ namespace sablona {
             return _listSettings;
         }
 
-        public static void FileCreateAndWriteUTF8( string lPath, List<string> list) {
+        public static void FileCreateAndWriteUTF8( string sPath, List<string> list) {
             try {
                 DirectoryInfo di = new DirectoryInfo(System.Windows.Forms.Application.StartupPath + "\\set");
                 if (!di.Exists ) di.Create();
 
-                FileStream fs = new FileStream(lPath, FileMode.Create);
+                FileStream fs = new FileStream(sPath, FileMode.Create);
                 System.Text.Encoding encoding = System.Text.Encoding.UTF8;
                 StreamWriter w = new StreamWriter(fs, encoding);
                 foreach (string s in list) {
@@ -1164,15 +1164,15 @@ namespace sablona {
             streamR.Close();
         }
 
-        public void nastavNovyJazykMenu(List<string> listFC) {
+        public void nastavNovyJazykMenu(List<string> listSettings) {
             _lang = _lang == "czech" ? "english" : "czech";
 
             string pathFileLang = Application.StartupPath + "\\lang\\";
             int i = 0;
-            foreach(String s in listFC) {
+            foreach(String s in listSettings) {
                 if (s != null) {
                     if (s.Equals("[lang]")) {
-                        if(i+1 < listFC.Count) pathFileLang += listFC[i + 1];
+                        if(i+1 < listSettings.Count) pathFileLang += listSettings[i + 1];
                     }
                 }
                 i++;
@@ -1270,8 +1270,8 @@ namespace sablona {
             fs.Close();
         }
 
-        private string VyberZ_msgstrFC(string ss) {
-            string sToken = ss;
+        private string VyberZ_msgstrFC(string sLine) {
+            string sToken = sLine;
             int nStart = sToken.IndexOf('"');
             int nEnd = sToken.IndexOf('"', nStart + 1);
             if (nStart != -1 && nEnd != -1 && nStart < nEnd) {
@@ -1416,22 +1416,22 @@ namespace sablona {
             try {
                 string strName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
 
-                String sSePath = Application.StartupPath + "\\setup_"+ strName + ".exe";
+                String sSetupPath = Application.StartupPath + "\\setup_"+ strName + ".exe";
                 String sInstallPath = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
                 sInstallPath = sInstallPath + "\\" + strName;
                 
-                if (System.IO.File.Exists(sSePath)) {
-                    System.IO.File.Delete(sSePath);
+                if (System.IO.File.Exists(sSetupPath)) {
+                    System.IO.File.Delete(sSetupPath);
                 }
                 
                 String sFileName = "download/"+strName+"/setup_" + strName + ".exe";
-                if (Download(sSePath, sFileName)) {
-                    if (System.IO.File.Exists(sSePath) ){
-                        if (Application.StartupPath.StartsWith(sInstallPath)) System.Diagnostics.Process.Start(sSePath, "/SP- /silent /noicons");
-                        else System.Diagnostics.Process.Start(sSePath);
+                if (Download(sSetupPath, sFileName)) {
+                    if (System.IO.File.Exists(sSetupPath) ){
+                        if (Application.StartupPath.StartsWith(sInstallPath)) System.Diagnostics.Process.Start(sSetupPath, "/SP- /silent /noicons");
+                        else System.Diagnostics.Process.Start(sSetupPath);
                     }
 
-                    else MessageBox.Show(sSePath + " don't exist.\nAutoupdate failed");
+                    else MessageBox.Show(sSetupPath + " don't exist.\nAutoupdate failed");
                 }    
             } catch (System.Net.WebException) {
             }
@@ -1530,12 +1530,12 @@ namespace sablona {
                     return;
                 }
 
-                FontStyle newFontStylef = richText.SelectionFont.Style;
+                FontStyle newFontStyle = richText.SelectionFont.Style;
                 if (richText.SelectionFont.Bold == true) {
                 } else {
-                    newFontStylef |= FontStyle.Bold;
+                    newFontStyle |= FontStyle.Bold;
                 }
-                richText.SelectionFont = new Font(richText.SelectionFont, newFontStylef);
+                richText.SelectionFont = new Font(richText.SelectionFont, newFontStyle);
             } catch (System.Exception ex) {
                 ExceptionFC("SetBold \n", ex);
             }

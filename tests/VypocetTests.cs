@@ -94,7 +94,7 @@ namespace sablona {
         [Fact]
         public void Konec_ZavreOkno() {
             Pomoc.ZavriDialogyFC(() => this.frm.Show());
-            Pomoc.KlikniFC(this.frm, "extitToolStripMenuItem_Click");
+            Pomoc.KlikniFC(this.frm, "exitToolStripMenuItem_Click");
             Assert.True(this.frm.IsDisposed);
         }
     }
